@@ -9,8 +9,11 @@ if (args.Length == 0) {
   return 1;
 }
 
-byte[] file = File.ReadAllBytes(args[0]);
-if (file.Length < 20 || Encoding.ASCII.GetString(file, 0, 4) != "CrAU") {
+// Only the header, manifest and metadata signature are read: the operations' data after them makes
+// a payload file gigabytes long.
+using var stream = File.OpenRead(args[0]);
+byte[] file = new byte[24];
+if (stream.ReadAtLeast(file, file.Length, throwOnEndOfStream: false) < 20 || Encoding.ASCII.GetString(file, 0, 4) != "CrAU") {
   Console.Error.WriteLine(Resources.payload_unsupported_format);
   return 2;
 }
@@ -21,6 +24,14 @@ ulong version = BinaryPrimitives.ReadUInt64BigEndian(file.AsSpan(4));
 ulong manifestSize = BinaryPrimitives.ReadUInt64BigEndian(file.AsSpan(12));
 uint signatureSize = version >= 2 ? BinaryPrimitives.ReadUInt32BigEndian(file.AsSpan(20)) : 0;
 int offset = version >= 2 ? 24 : 20;
+Array.Resize(ref file, offset + (int)manifestSize + (int)signatureSize);
+stream.Position = offset;
+try {
+  stream.ReadExactly(file, offset, file.Length - offset);
+} catch (EndOfStreamException) {
+  Console.Error.WriteLine(Resources.payload_error_occur);
+  return 3;
+}
 
 var manifest = DeltaArchiveManifest.Parser.ParseFrom(file, offset, (int)manifestSize);
 var signatures = Signatures.Parser.ParseFrom(file, offset + (int)manifestSize, (int)signatureSize);

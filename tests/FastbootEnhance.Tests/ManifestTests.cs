@@ -22,13 +22,13 @@ namespace FastbootEnhance.Tests {
     //     groups { name: "main" size: 1048576 partition_names: "system" }
     //     snapshot_enabled: true
     //   }
-    static readonly byte[] ManifestBytes = Convert.FromHexString(
+    internal static readonly byte[] ManifestBytes = Convert.FromHexString(
         "6A1F0A04626F6F743A09088040120401020304420C0808100018643204080010026A170A0673797374656D3A0308" +
         "8020420808063204080010017080E2CFAA067A160A120A046D61696E108080401A0673797374656D1001");
 
     // protoc --encode=chromeos_update_engine.Signatures of:
     //   signatures { data: "\xAA\xBB" unpadded_signature_size: 256 } signatures { version: 2 }
-    static readonly byte[] SignaturesBytes = Convert.FromHexString("0A091202AABB1D000100000A020802");
+    internal static readonly byte[] SignaturesBytes = Convert.FromHexString("0A091202AABB1D000100000A020802");
 
     static DeltaArchiveManifest BuildManifest() {
       var boot = new PartitionUpdate {
