@@ -273,8 +273,8 @@ namespace ChromeosUpdateEngine {
       if (HasSrcLength) hash ^= SrcLength.GetHashCode();
       hash ^= dstExtents_.GetHashCode();
       if (HasDstLength) hash ^= DstLength.GetHashCode();
-      if (HasDataSha256Hash) hash ^= DataSha256Hash.GetHashCode();
-      if (HasSrcSha256Hash) hash ^= SrcSha256Hash.GetHashCode();
+      hash ^= DataSha256Hash.GetHashCode();
+      hash ^= SrcSha256Hash.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -819,10 +819,10 @@ namespace ChromeosUpdateEngine {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasPartitionName) hash ^= PartitionName.GetHashCode();
+      hash ^= PartitionName.GetHashCode();
       if (HasRunPostinstall) hash ^= RunPostinstall.GetHashCode();
-      if (HasPostinstallPath) hash ^= PostinstallPath.GetHashCode();
-      if (HasFilesystemType) hash ^= FilesystemType.GetHashCode();
+      hash ^= PostinstallPath.GetHashCode();
+      hash ^= FilesystemType.GetHashCode();
       hash ^= newPartitionSignature_.GetHashCode();
       if (oldPartitionInfo_ != null) hash ^= OldPartitionInfo.GetHashCode();
       if (newPartitionInfo_ != null) hash ^= NewPartitionInfo.GetHashCode();
@@ -830,11 +830,11 @@ namespace ChromeosUpdateEngine {
       if (HasPostinstallOptional) hash ^= PostinstallOptional.GetHashCode();
       if (hashTreeDataExtent_ != null) hash ^= HashTreeDataExtent.GetHashCode();
       if (hashTreeExtent_ != null) hash ^= HashTreeExtent.GetHashCode();
-      if (HasHashTreeAlgorithm) hash ^= HashTreeAlgorithm.GetHashCode();
-      if (HasHashTreeSalt) hash ^= HashTreeSalt.GetHashCode();
+      hash ^= HashTreeAlgorithm.GetHashCode();
+      hash ^= HashTreeSalt.GetHashCode();
       if (fecDataExtent_ != null) hash ^= FecDataExtent.GetHashCode();
       if (fecExtent_ != null) hash ^= FecExtent.GetHashCode();
-      if (HasFecRoots) hash ^= FecRoots.GetHashCode();
+      hash ^= FecRoots.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -1250,8 +1250,8 @@ namespace ChromeosUpdateEngine {
         return true;
       }
       // Unset and empty names compare equal here because Name returns "" when unset, and an unset
-      // Size equals a Size of 0, yet GetHashCode below only mixes set fields, so equal messages
-      // can still hash the same.
+      // Size equals a Size of 0; GetHashCode below mixes in Name whether set or not and an unset
+      // Size hashes like 0, so equal messages hash the same.
       if (Name != other.Name) return false;
       if (Size != other.Size) return false;
       // Partition names compare in order, so the same names in a different order make the groups
@@ -1265,7 +1265,7 @@ namespace ChromeosUpdateEngine {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName) hash ^= Name.GetHashCode();
+      hash ^= Name.GetHashCode();
       if (HasSize) hash ^= Size.GetHashCode();
       hash ^= partitionNames_.GetHashCode();
       if (_unknownFields != null) {
@@ -1856,7 +1856,7 @@ namespace ChromeosUpdateEngine {
       int hash = 1;
       hash ^= installOperations_.GetHashCode();
       hash ^= kernelInstallOperations_.GetHashCode();
-      if (HasBlockSize) hash ^= BlockSize.GetHashCode();
+      hash ^= BlockSize.GetHashCode();
       if (HasSignaturesOffset) hash ^= SignaturesOffset.GetHashCode();
       if (HasSignaturesSize) hash ^= SignaturesSize.GetHashCode();
       if (oldKernelInfo_ != null) hash ^= OldKernelInfo.GetHashCode();

@@ -330,10 +330,11 @@ public sealed partial class Signatures : pb::IMessage<Signatures> {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public override int GetHashCode() {
         int hash = 1;
-        // Only fields that are present add to the hash. Bit-wise XOR makes the result independent
-        // of field order.
+        // Fields add their value as Equals reads it, so an unset field hashes like one set to its
+        // default; the numbers, whose default hashes to 0, add only when present. Bit-wise XOR
+        // makes the result independent of field order.
         if (HasVersion) hash ^= Version.GetHashCode();
-        if (HasData) hash ^= Data.GetHashCode();
+        hash ^= Data.GetHashCode();
         if (HasUnpaddedSignatureSize) hash ^= UnpaddedSignatureSize.GetHashCode();
         if (_unknownFields != null) {
           hash ^= _unknownFields.GetHashCode();
@@ -576,7 +577,7 @@ public sealed partial class PartitionInfo : pb::IMessage<PartitionInfo> {
   public override int GetHashCode() {
     int hash = 1;
     if (HasSize) hash ^= Size.GetHashCode();
-    if (HasHash) hash ^= Hash.GetHashCode();
+    hash ^= Hash.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -867,12 +868,12 @@ public sealed partial class ImageInfo : pb::IMessage<ImageInfo> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasBoard) hash ^= Board.GetHashCode();
-    if (HasKey) hash ^= Key.GetHashCode();
-    if (HasChannel) hash ^= Channel.GetHashCode();
-    if (HasVersion) hash ^= Version.GetHashCode();
-    if (HasBuildChannel) hash ^= BuildChannel.GetHashCode();
-    if (HasBuildVersion) hash ^= BuildVersion.GetHashCode();
+    hash ^= Board.GetHashCode();
+    hash ^= Key.GetHashCode();
+    hash ^= Channel.GetHashCode();
+    hash ^= Version.GetHashCode();
+    hash ^= BuildChannel.GetHashCode();
+    hash ^= BuildVersion.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }

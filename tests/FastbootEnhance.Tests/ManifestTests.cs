@@ -166,6 +166,24 @@ namespace FastbootEnhance.Tests {
     }
 
     [Fact]
+    public void MessagesThatAreEqualHashAlike() {
+      // A field set to its default equals one left unset, so the two must hash alike.
+      var pairs = new (IMessage Set, IMessage Unset)[] {
+        (new DeltaArchiveManifest { BlockSize = 4096 }, new DeltaArchiveManifest()),
+        (new PartitionUpdate { PartitionName = "", FecRoots = 2 }, new PartitionUpdate()),
+        (new InstallOperation { DataSha256Hash = ByteString.Empty }, new InstallOperation()),
+        (new DynamicPartitionGroup { Name = "" }, new DynamicPartitionGroup()),
+        (new PartitionInfo { Hash = ByteString.Empty }, new PartitionInfo()),
+        (new ImageInfo { Board = "" }, new ImageInfo()),
+        (new Signatures.Types.Signature { Data = ByteString.Empty }, new Signatures.Types.Signature()),
+      };
+      foreach (var (set, unset) in pairs) {
+        Assert.Equal(unset, set);
+        Assert.Equal(unset.GetHashCode(), set.GetHashCode());
+      }
+    }
+
+    [Fact]
     public void ToStringNamesFieldsAndEnumValues() {
       var text = DeltaArchiveManifest.Parser.ParseFrom(ManifestBytes).ToString();
 
